@@ -7,7 +7,6 @@ namespace TreeViewWcf.Web {
     using System.ServiceModel;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Client;
-    using System.ServiceModel.DomainServices.Client.ApplicationServices;
     using System.ServiceModel.Web;
     
     

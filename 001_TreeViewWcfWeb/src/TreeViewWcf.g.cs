@@ -7,9 +7,345 @@ namespace TreeViewWcf.Web {
     using System.Linq;
     using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Client;
-    using System.ServiceModel.DomainServices.Client.ApplicationServices;
     using System.Xml.Serialization;
     
+    
+    /// <summary>
+    /// The 'Category' entity class.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/TreeViewWcf.Web")]
+    public sealed class Category : Entity {
+        
+        private int _categoryID;
+        
+        private EntityCollection<Product> _products;
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Category"/> class.
+        /// </summary>
+        public Category() {
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'CategoryID' value.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EditableAttribute(false, AllowInitialValue=true)]
+        [KeyAttribute()]
+        [RoundtripOriginalAttribute()]
+        public int CategoryID {
+            get {
+                return this._categoryID;
+            }
+            set {
+                if ((this._categoryID != value)) {
+                    this.ValidateProperty("CategoryID", value);
+                    this._categoryID = value;
+                    this.RaisePropertyChanged("CategoryID");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets the 'Products' value.
+        /// </summary>
+        [Association("Category_Product", "CategoryID", "CategoryID")]
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        public EntityCollection<Product> Products {
+            get {
+                if ((this._products == null)) {
+                    this._products = new EntityCollection<Product>(this, "Products", this.FilterProducts, this.AttachProducts, this.DetachProducts);
+                }
+                return this._products;
+            }
+        }
+        
+        /// <summary>
+        /// Computes a value from the key properties.
+        /// </summary>
+        /// <returns>An object instance that uniquely identifies this entity instance.</returns>
+        public override object GetIdentity() {
+            return this._categoryID;
+        }
+
+        private void AttachProducts(Product entity) {
+            entity.Category = this;
+        }
+
+        private void DetachProducts(Product entity) {
+            entity.Category = null;
+        }
+
+        private bool FilterProducts(Product entity) {
+            return (entity.CategoryID == this.CategoryID);
+        }
+    }
+    
+    /// <summary>
+    /// The 'Customer' entity class.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/TreeViewWcf.Web")]
+    public sealed class Customer : Entity {
+        
+        private string _customerID;
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Customer"/> class.
+        /// </summary>
+        public Customer() {
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'CustomerID' value.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EditableAttribute(false, AllowInitialValue=true)]
+        [KeyAttribute()]
+        [RequiredAttribute()]
+        [RoundtripOriginalAttribute()]
+        [StringLengthAttribute(5)]
+        public string CustomerID {
+            get {
+                return this._customerID;
+            }
+            set {
+                if ((this._customerID != value)) {
+                    this.ValidateProperty("CustomerID", value);
+                    this._customerID = value;
+                    this.RaisePropertyChanged("CustomerID");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Computes a value from the key properties.
+        /// </summary>
+        /// <returns>An object instance that uniquely identifies this entity instance.</returns>
+        public override object GetIdentity() {
+            return this._customerID;
+        }
+    }
+    
+    /// <summary>
+    /// The 'CustomerDemographic' entity class.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/TreeViewWcf.Web")]
+    public sealed class CustomerDemographic : Entity {
+        
+        private string _customerTypeID;
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CustomerDemographic"/> class.
+        /// </summary>
+        public CustomerDemographic() {
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'CustomerTypeID' value.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EditableAttribute(false, AllowInitialValue=true)]
+        [KeyAttribute()]
+        [RequiredAttribute()]
+        [RoundtripOriginalAttribute()]
+        [StringLengthAttribute(10)]
+        public string CustomerTypeID {
+            get {
+                return this._customerTypeID;
+            }
+            set {
+                if ((this._customerTypeID != value)) {
+                    this.ValidateProperty("CustomerTypeID", value);
+                    this._customerTypeID = value;
+                    this.RaisePropertyChanged("CustomerTypeID");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Computes a value from the key properties.
+        /// </summary>
+        /// <returns>An object instance that uniquely identifies this entity instance.</returns>
+        public override object GetIdentity() {
+            return this._customerTypeID;
+        }
+    }
+    
+    /// <summary>
+    /// The 'Employee' entity class.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/TreeViewWcf.Web")]
+    public sealed class Employee : Entity {
+        
+        private int _employeeID;
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Employee"/> class.
+        /// </summary>
+        public Employee() {
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'EmployeeID' value.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EditableAttribute(false, AllowInitialValue=true)]
+        [KeyAttribute()]
+        [RoundtripOriginalAttribute()]
+        public int EmployeeID {
+            get {
+                return this._employeeID;
+            }
+            set {
+                if ((this._employeeID != value)) {
+                    this.ValidateProperty("EmployeeID", value);
+                    this._employeeID = value;
+                    this.RaisePropertyChanged("EmployeeID");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Computes a value from the key properties.
+        /// </summary>
+        /// <returns>An object instance that uniquely identifies this entity instance.</returns>
+        public override object GetIdentity() {
+            return this._employeeID;
+        }
+    }
+    
+    /// <summary>
+    /// The 'Order' entity class.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/TreeViewWcf.Web")]
+    public sealed class Order : Entity {
+        
+        private EntityCollection<Order_Detail> _order_Details;
+        
+        private int _orderID;
+        
+        private EntityRef<Shipper> _shipper;
+        
+        private Nullable<int> _shipVia;
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Order"/> class.
+        /// </summary>
+        public Order() {
+        }
+        
+        /// <summary>
+        /// Gets the 'Order_Details' value.
+        /// </summary>
+        [Association("Order_Order_Detail", "OrderID", "OrderID")]
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        public EntityCollection<Order_Detail> Order_Details {
+            get {
+                if ((this._order_Details == null)) {
+                    this._order_Details = new EntityCollection<Order_Detail>(this, "Order_Details", this.FilterOrder_Details, this.AttachOrder_Details, this.DetachOrder_Details);
+                }
+                return this._order_Details;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'OrderID' value.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EditableAttribute(false, AllowInitialValue=true)]
+        [KeyAttribute()]
+        [RoundtripOriginalAttribute()]
+        public int OrderID {
+            get {
+                return this._orderID;
+            }
+            set {
+                if ((this._orderID != value)) {
+                    this.ValidateProperty("OrderID", value);
+                    this._orderID = value;
+                    this.RaisePropertyChanged("OrderID");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'Shipper' value.
+        /// </summary>
+        [Association("Shipper_Order", "ShipVia", "ShipperID", IsForeignKey=true)]
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        public Shipper Shipper {
+            get {
+                if ((this._shipper == null)) {
+                    this._shipper = new EntityRef<Shipper>(this, "Shipper", this.FilterShipper);
+                }
+                return this._shipper.Entity;
+            }
+            set {
+                Shipper previous = this.Shipper;
+                if ((object.ReferenceEquals(previous, value) == false)) {
+                    this.ValidateProperty("Shipper", value);
+                    if ((previous != null)) {
+                        this._shipper.Entity = null;
+                        previous.Orders.Remove(this);
+                    }
+                    if ((value != null)) {
+                        this.ShipVia = value.ShipperID;
+                    }
+                    else {
+                        this.ShipVia = null;
+                    }
+                    this._shipper.Entity = value;
+                    if ((value != null)) {
+                        value.Orders.Add(this);
+                    }
+                    this.RaisePropertyChanged("Shipper");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the 'ShipVia' value.
+        /// </summary>
+        [DataMemberAttribute()]
+        [RoundtripOriginalAttribute()]
+        public Nullable<int> ShipVia {
+            get {
+                return this._shipVia;
+            }
+            set {
+                if ((this._shipVia != value)) {
+                    this.RaiseDataMemberChanging("ShipVia");
+                    this.ValidateProperty("ShipVia", value);
+                    this._shipVia = value;
+                    this.RaiseDataMemberChanged("ShipVia");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Computes a value from the key properties.
+        /// </summary>
+        /// <returns>An object instance that uniquely identifies this entity instance.</returns>
+        public override object GetIdentity() {
+            return this._orderID;
+        }
+
+        private void AttachOrder_Details(Order_Detail entity) {
+            entity.Order = this;
+        }
+
+        private void DetachOrder_Details(Order_Detail entity) {
+            entity.Order = null;
+        }
+
+        private bool FilterOrder_Details(Order_Detail entity) {
+            return (entity.OrderID == this.OrderID);
+        }
+
+        private bool FilterShipper(Shipper entity) {
+            return (entity.ShipperID == this.ShipVia);
+        }
+    }
     
     /// <summary>
     /// The 'Order_Detail' entity class.

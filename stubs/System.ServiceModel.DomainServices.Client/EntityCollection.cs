@@ -1,0 +1,72 @@
+// Stand-in for the client framework System.ServiceModel.DomainServices.Client, which no registry
+// serves: the children end of an association.
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace System.ServiceModel.DomainServices.Client
+{
+    public sealed class EntityCollection<TEntity> : IEnumerable<TEntity> where TEntity : Entity
+    {
+        private readonly Entity parent;
+
+        private readonly Func<TEntity, bool> filter;
+
+        private readonly Action<TEntity> attach;
+
+        private readonly Action<TEntity> detach;
+
+        // Children added here that the parent's container does not hold.
+        private readonly List<TEntity> added = new List<TEntity>();
+
+        // Children being removed: left out while their detach runs, before their key changes.
+        private readonly HashSet<TEntity> removing = new HashSet<TEntity>();
+
+        public EntityCollection(Entity parent, string memberName, Func<TEntity, bool> entityPredicate, Action<TEntity> attachAction, Action<TEntity> detachAction)
+        {
+            this.parent = parent;
+            filter = entityPredicate;
+            attach = attachAction;
+            detach = detachAction;
+        }
+
+        public void Add(TEntity entity)
+        {
+            if (!this.Contains(entity))
+            {
+                added.Add(entity);
+                attach(entity);
+            }
+        }
+
+        public void Remove(TEntity entity)
+        {
+            if (this.Contains(entity))
+            {
+                added.Remove(entity);
+                removing.Add(entity);
+                try
+                {
+                    detach(entity);
+                }
+                finally
+                {
+                    removing.Remove(entity);
+                }
+            }
+        }
+
+        // The children held by the parent's container or added here that the filter matches.
+        public IEnumerator<TEntity> GetEnumerator()
+        {
+            EntityContainer container = parent.EntitySet?.EntityContainer;
+            IEnumerable<TEntity> held = container?.GetEntitySet<TEntity>() ?? Enumerable.Empty<TEntity>();
+            return held.Concat(added).Where(filter).Except(removing).ToList().GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+}
