@@ -73,9 +73,7 @@ namespace TreeViewWcfWeb.Tests
         {
             using (Service service = new Service())
             {
-                DomainServiceNorthwind context = new DomainServiceNorthwind(service.ServiceUri);
-                context.Load(context.GetRegionsQuery());
-                context.Load(context.GetTerritoriesQuery());
+                DomainServiceNorthwind context = service.LoadContext();
                 Region southern = new Region { RegionDescription = "Southern" };
                 context.Regions.Add(southern);
                 context.Regions.Single(r => r.RegionID == 2).RegionDescription = "Pacific";
@@ -99,9 +97,7 @@ namespace TreeViewWcfWeb.Tests
         {
             using (Service service = new Service())
             {
-                DomainServiceNorthwind context = new DomainServiceNorthwind(service.ServiceUri);
-                context.Load(context.GetRegionsQuery());
-                context.Load(context.GetTerritoriesQuery());
+                DomainServiceNorthwind context = service.LoadContext();
                 Region eastern = context.Regions.Single(r => r.RegionID == 1);
                 Region western = context.Regions.Single(r => r.RegionID == 2);
                 Territory boston = context.Territories.Single(t => t.TerritoryID == "02116");

@@ -11,22 +11,12 @@ namespace TreeViewWcfWeb.Tests
     // The rules and error paths that the jobs rest on.
     public class RuleTests
     {
-        private static DomainServiceNorthwind Load(Service service)
-        {
-            DomainServiceNorthwind context = new DomainServiceNorthwind(service.ServiceUri);
-            context.Load(context.GetCategoriesQuery());
-            context.Load(context.GetProductsQuery());
-            context.Load(context.GetRegionsQuery());
-            context.Load(context.GetTerritoriesQuery());
-            return context;
-        }
-
         [Fact]
         public void AReferenceFollowsTheForeignKeyAndGivesWhatWasSetUntilItChanges()
         {
             using (Service service = new Service())
             {
-                DomainServiceNorthwind context = Load(service);
+                DomainServiceNorthwind context = service.LoadContext();
                 Product chai = context.Products.Single(p => p.ProductID == 1);
                 Assert.Equal(1, chai.Category.CategoryID);
                 chai.CategoryID = 2;
@@ -50,7 +40,7 @@ namespace TreeViewWcfWeb.Tests
         {
             using (Service service = new Service())
             {
-                DomainServiceNorthwind context = Load(service);
+                DomainServiceNorthwind context = service.LoadContext();
                 Category beverages = context.Categories.Single(c => c.CategoryID == 1);
                 Product chai = context.Products.Single(p => p.ProductID == 1);
 
@@ -77,7 +67,7 @@ namespace TreeViewWcfWeb.Tests
         {
             using (Service service = new Service())
             {
-                DomainServiceNorthwind context = Load(service);
+                DomainServiceNorthwind context = service.LoadContext();
                 Territory boston = context.Territories.Single(t => t.TerritoryID == "02116");
                 Region eastern = boston.Region;
 
@@ -133,7 +123,7 @@ namespace TreeViewWcfWeb.Tests
         {
             using (Service service = new Service())
             {
-                DomainServiceNorthwind context = Load(service);
+                DomainServiceNorthwind context = service.LoadContext();
                 Region unnamed = new Region();
                 context.Regions.Add(unnamed);
                 Region eastern = context.Regions.Single(r => r.RegionID == 1);
@@ -143,7 +133,7 @@ namespace TreeViewWcfWeb.Tests
                 Assert.Contains("RegionDescription", submit.Error.Message);
                 Assert.Equal(EntityState.New, unnamed.EntityState);
                 Assert.Equal(EntityState.Modified, eastern.EntityState);
-                DomainServiceNorthwind fresh = Load(service);
+                DomainServiceNorthwind fresh = service.LoadContext();
                 Assert.Equal("Eastern", fresh.Regions.Single(r => r.RegionID == 1).RegionDescription);
 
                 fresh.Territories.Remove(fresh.Territories.Single(t => t.TerritoryID == "02116"));

@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using NorthwindService;
+using TreeViewWcf.Web;
 
 namespace TreeViewWcfWeb.Tests
 {
@@ -25,6 +26,17 @@ namespace TreeViewWcfWeb.Tests
         public Uri ServiceUri
         {
             get { return new Uri(ApplicationUri + "TreeViewWcf-Web-DomainServiceNorthwind.svc"); }
+        }
+
+        // A context over this service with its categories, products, regions and territories loaded.
+        public DomainServiceNorthwind LoadContext()
+        {
+            DomainServiceNorthwind context = new DomainServiceNorthwind(ServiceUri);
+            context.Load(context.GetCategoriesQuery());
+            context.Load(context.GetProductsQuery());
+            context.Load(context.GetRegionsQuery());
+            context.Load(context.GetTerritoriesQuery());
+            return context;
         }
 
         public void Dispose()
