@@ -137,17 +137,42 @@ namespace NorthwindService
             foreach (ChangeSetEntry entry in entries)
             {
                 Dictionary<object, Entity> rows = store[entry.Entity.GetType()];
-                rows.Remove(StoredIdentity(entry));
+                if (entry.Operation == EntityOperationType.Delete)
+                {
+                    rows.Remove(StoredIdentity(entry));
+                }
                 if (entry.Operation == EntityOperationType.Insert)
                 {
+                    // Held at once, so the next insert of the same type takes the next number.
                     AssignKey(entry.Entity, rows);
-                }
-                if (entry.Operation != EntityOperationType.Delete)
-                {
                     rows.Add(entry.Entity.GetIdentity(), entry.Entity);
                 }
             }
+            // Every insert has its key now: each entry takes its parents' keys, then is stored.
+            foreach (ChangeSetEntry entry in entries.Where(entry => entry.Operation != EntityOperationType.Delete))
+            {
+                Dictionary<object, Entity> rows = store[entry.Entity.GetType()];
+                rows.Remove(StoredIdentity(entry));
+                SetForeignKeys(entry, entries);
+                rows.Add(entry.Entity.GetIdentity(), entry.Entity);
+            }
             return entries;
+        }
+
+        // Each foreign-key member (ThisKey) takes the value of the associated entry's key member (OtherKey).
+        private static void SetForeignKeys(ChangeSetEntry entry, List<ChangeSetEntry> entries)
+        {
+            foreach (KeyValuePair<string, int> association in entry.Associations)
+            {
+                AssociationAttribute attribute = entry.Entity.GetType().GetProperty(association.Key).GetCustomAttribute<AssociationAttribute>();
+                Entity parent = entries.Single(other => other.Id == association.Value).Entity;
+                string[] thisKey = attribute.ThisKeyMembers.ToArray();
+                string[] otherKey = attribute.OtherKeyMembers.ToArray();
+                for (int i = 0; i < thisKey.Length; i++)
+                {
+                    entry.Entity.GetType().GetProperty(thisKey[i]).SetValue(entry.Entity, parent.GetType().GetProperty(otherKey[i]).GetValue(parent));
+                }
+            }
         }
 
         private static object StoredIdentity(ChangeSetEntry entry)

@@ -33,6 +33,11 @@ namespace System.ServiceModel.DomainServices.Client
 
         [DataMember]
         public Entity OriginalEntity { get; set; }
+
+        // The entries of the same change set that the entity's foreign-key associations point to:
+        // the association member's name, then that entry's Id.
+        [DataMember]
+        public Dictionary<string, int> Associations { get; set; }
     }
 
     [DataContract(Namespace = "DomainServices")]

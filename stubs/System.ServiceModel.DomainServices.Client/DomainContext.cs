@@ -81,7 +81,8 @@ namespace System.ServiceModel.DomainServices.Client
                 Operation = entity.EntityState == EntityState.New ? EntityOperationType.Insert
                     : entity.EntityState == EntityState.Deleted ? EntityOperationType.Delete : EntityOperationType.Update,
                 Entity = entity,
-                OriginalEntity = entity.GetOriginal()
+                OriginalEntity = entity.GetOriginal(),
+                Associations = GetAssociations(entity, changes)
             }).ToList();
             try
             {
@@ -104,6 +105,17 @@ namespace System.ServiceModel.DomainServices.Client
             }
             callback?.Invoke(operation);
             return operation;
+        }
+
+        // Each foreign-key association of the entity whose entity is in the change set too, so the
+        // service can give the entity that parent's key, which a new parent has only once stored.
+        private static Dictionary<string, int> GetAssociations(Entity entity, List<Entity> changes)
+        {
+            return entity.GetType().GetProperties()
+                .Where(member => member.GetCustomAttribute<AssociationAttribute>()?.IsForeignKey == true)
+                .Select(member => new { member.Name, Id = changes.IndexOf((Entity)member.GetValue(entity)) })
+                .Where(association => association.Id >= 0)
+                .ToDictionary(association => association.Name, association => association.Id);
         }
     }
 

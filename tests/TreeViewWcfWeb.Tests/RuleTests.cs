@@ -145,6 +145,34 @@ namespace TreeViewWcfWeb.Tests
             }
         }
 
+        [Fact]
+        public void AChildOfANewParentTakesTheParentsNewKeyAtSubmit()
+        {
+            using (Service service = new Service())
+            {
+                DomainServiceNorthwind context = service.LoadContext();
+                Region central = new Region { RegionDescription = "Central" };
+                context.Regions.Add(central);
+                Territory chicago = new Territory { TerritoryID = "60601", TerritoryDescription = "Chicago" };
+                context.Territories.Add(chicago);
+                chicago.Region = central;
+                Category seafood = new Category();
+                context.Categories.Add(seafood);
+                Product chai = context.Products.Single(p => p.ProductID == 1);
+                seafood.Products.Add(chai);
+
+                Assert.False(context.SubmitChanges().HasError);
+                Assert.Equal(4, central.RegionID);
+                Assert.Equal(4, chicago.RegionID);
+                Assert.Same(central, chicago.Region);
+                Assert.Equal(4, chai.CategoryID);
+                Assert.Same(seafood, chai.Category);
+                DomainServiceNorthwind fresh = service.LoadContext();
+                Assert.Equal(4, fresh.Territories.Single(t => t.TerritoryID == "60601").RegionID);
+                Assert.Equal(4, fresh.Products.Single(p => p.ProductID == 1).CategoryID);
+            }
+        }
+
         private sealed class MissingQueryContext : DomainContext
         {
             public MissingQueryContext(Uri serviceUri)
