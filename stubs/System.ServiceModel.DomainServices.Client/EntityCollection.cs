@@ -16,7 +16,7 @@ namespace System.ServiceModel.DomainServices.Client
 
         private readonly Action<TEntity> detach;
 
-        // Children added here that the parent's container does not hold.
+        // Children added here while no container holds the parent.
         private readonly List<TEntity> added = new List<TEntity>();
 
         // Children being removed: left out while their detach runs, before their key changes.
@@ -34,7 +34,12 @@ namespace System.ServiceModel.DomainServices.Client
         {
             if (!this.Contains(entity))
             {
-                added.Add(entity);
+                EntitySet.Join(parent, entity);
+                EntitySet.Join(entity, parent);
+                if (parent.EntitySet == null)
+                {
+                    added.Add(entity);
+                }
                 attach(entity);
             }
         }
@@ -61,7 +66,7 @@ namespace System.ServiceModel.DomainServices.Client
         {
             EntityContainer container = parent.EntitySet?.EntityContainer;
             IEnumerable<TEntity> held = container?.GetEntitySet<TEntity>() ?? Enumerable.Empty<TEntity>();
-            return held.Concat(added).Where(filter).Except(removing).ToList().GetEnumerator();
+            return held.Concat(added).Distinct().Where(filter).Except(removing).ToList().GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

@@ -43,6 +43,8 @@ namespace System.ServiceModel.DomainServices.Client
             {
                 entity = value;
                 foreignKeyWhenSet = GetForeignKey();
+                EntitySet.Join(parent, value);
+                EntitySet.Join(value, parent);
             }
         }
 

@@ -2,7 +2,9 @@
 // serves: the entities of one type that a context holds, one instance per identity.
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.Linq;
+using System.Reflection;
 
 namespace System.ServiceModel.DomainServices.Client
 {
@@ -48,6 +50,7 @@ namespace System.ServiceModel.DomainServices.Client
             get { return entities.Where(entity => entity.EntityState != EntityState.Unmodified).ToList(); }
         }
 
+        // Adds the entity as New, with the entities its associations hold that are in no set.
         protected void AddEntity(Entity entity)
         {
             Permit(EntitySetOperations.Add);
@@ -58,6 +61,21 @@ namespace System.ServiceModel.DomainServices.Client
             entity.EntitySet = this;
             entity.EntityState = EntityState.New;
             entities.Add(entity);
+            List<Entity> associated = entity.GetType().GetProperties().Where(member => member.IsDefined(typeof(AssociationAttribute)))
+                .Select(member => member.GetValue(entity)).SelectMany(value => value as IEnumerable<Entity> ?? new[] { (Entity)value }).ToList();
+            foreach (Entity other in associated)
+            {
+                Join(entity, other);
+            }
+        }
+
+        // Adds the other entity to its set in the container that holds the first, if it is in no set.
+        internal static void Join(Entity held, Entity other)
+        {
+            if (held?.EntitySet != null && other != null && other.EntitySet == null)
+            {
+                held.EntitySet.EntityContainer.GetEntitySet(other.GetType()).AddEntity(other);
+            }
         }
 
         protected void RemoveEntity(Entity entity)

@@ -173,6 +173,48 @@ namespace TreeViewWcfWeb.Tests
             }
         }
 
+        [Fact]
+        public void ANewEntityJoinedToAHeldOneJoinsTheContextAndIsSubmitted()
+        {
+            using (Service service = new Service())
+            {
+                DomainServiceNorthwind context = service.LoadContext();
+                context.Load(context.GetShippersQuery());
+                context.Load(context.GetOrdersQuery());
+                Category beverages = context.Categories.Single(c => c.CategoryID == 1);
+                Product kaffe = new Product { ProductName = "Kaffe" };
+                beverages.Products.Add(kaffe);
+                Product te = new Product { ProductName = "Te" };
+                te.Category = beverages;
+                Category dairy = new Category();
+                Product ost = new Product { ProductName = "Ost" };
+                dairy.Products.Add(ost);
+                context.Categories.Add(dairy);
+                Order order = context.Orders.Single(o => o.OrderID == 10248);
+                Shipper posten = new Shipper { CompanyName = "Posten" };
+                order.Shipper = posten;
+                Assert.Equal(EntityState.New, ost.EntityState);
+                Assert.Single(dairy.Products);
+
+                Assert.False(context.SubmitChanges().HasError);
+                DomainServiceNorthwind fresh = service.LoadContext();
+                fresh.Load(fresh.GetShippersQuery());
+                fresh.Load(fresh.GetOrdersQuery());
+                foreach (Product product in new[] { kaffe, te, ost })
+                {
+                    Assert.True(product.ProductID > 0);
+                    Assert.Equal(fresh.Products.Single(p => p.ProductID == product.ProductID).CategoryID, product.CategoryID);
+                }
+                Assert.Equal(1, kaffe.CategoryID);
+                Assert.Equal(1, te.CategoryID);
+                Assert.True(dairy.CategoryID > 0);
+                Assert.Equal(dairy.CategoryID, ost.CategoryID);
+                Assert.Equal("Posten", fresh.Shippers.Single(s => s.ShipperID == posten.ShipperID).CompanyName);
+                Assert.Equal(posten.ShipperID, order.ShipVia);
+                Assert.Equal(posten.ShipperID, fresh.Orders.Single(o => o.OrderID == 10248).ShipVia);
+            }
+        }
+
         private sealed class MissingQueryContext : DomainContext
         {
             public MissingQueryContext(Uri serviceUri)
