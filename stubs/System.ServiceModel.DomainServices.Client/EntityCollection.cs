@@ -61,12 +61,12 @@ namespace System.ServiceModel.DomainServices.Client
             }
         }
 
-        // The children held by the parent's container or added here that the filter matches.
+        // The children held by the parent's container or added here that the filter matches, each once.
         public IEnumerator<TEntity> GetEnumerator()
         {
             EntityContainer container = parent.EntitySet?.EntityContainer;
             IEnumerable<TEntity> held = container?.GetEntitySet<TEntity>() ?? Enumerable.Empty<TEntity>();
-            return held.Concat(added).Distinct().Where(filter).Except(removing).ToList().GetEnumerator();
+            return held.Concat(added).Where(filter).Except(removing).ToList().GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

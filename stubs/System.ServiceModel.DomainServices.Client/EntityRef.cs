@@ -43,8 +43,6 @@ namespace System.ServiceModel.DomainServices.Client
             {
                 entity = value;
                 foreignKeyWhenSet = GetForeignKey();
-                EntitySet.Join(parent, value);
-                EntitySet.Join(value, parent);
             }
         }
 
