@@ -72,7 +72,7 @@ namespace System.ServiceModel.DomainServices.Client
         // Adds the other entity to its set in the container that holds the first, if it is in no set.
         internal static void Join(Entity held, Entity other)
         {
-            if (held?.EntitySet != null && other != null && other.EntitySet == null)
+            if (held.EntitySet != null && other != null && other.EntitySet == null)
             {
                 held.EntitySet.EntityContainer.GetEntitySet(other.GetType()).AddEntity(other);
             }
