@@ -115,7 +115,8 @@ namespace NorthwindService
             return result;
         }
 
-        // Checks the whole change set before it applies any of it.
+        // Checks the whole change set before it applies any of it, and applies it to a copy of the
+        // store, which takes the copy's tables only once every entry is in.
         private IEnumerable<ChangeSetEntry> Submit(IEnumerable<ChangeSetEntry> changeSet)
         {
             List<ChangeSetEntry> entries = changeSet.ToList();
@@ -134,9 +135,10 @@ namespace NorthwindService
                         + entry.Entity.GetType().Name + " with the key " + StoredIdentity(entry) + ".");
                 }
             }
+            Dictionary<Type, Dictionary<object, Entity>> tables = store.ToDictionary(table => table.Key, table => new Dictionary<object, Entity>(table.Value));
             foreach (ChangeSetEntry entry in entries)
             {
-                Dictionary<object, Entity> rows = store[entry.Entity.GetType()];
+                Dictionary<object, Entity> rows = tables[entry.Entity.GetType()];
                 if (entry.Operation == EntityOperationType.Delete)
                 {
                     rows.Remove(StoredIdentity(entry));
@@ -151,10 +153,14 @@ namespace NorthwindService
             // Every insert has its key now: each entry takes its parents' keys, then is stored.
             foreach (ChangeSetEntry entry in entries.Where(entry => entry.Operation != EntityOperationType.Delete))
             {
-                Dictionary<object, Entity> rows = store[entry.Entity.GetType()];
+                Dictionary<object, Entity> rows = tables[entry.Entity.GetType()];
                 rows.Remove(StoredIdentity(entry));
                 SetForeignKeys(entry, entries);
                 rows.Add(entry.Entity.GetIdentity(), entry.Entity);
+            }
+            foreach (KeyValuePair<Type, Dictionary<object, Entity>> table in tables)
+            {
+                store[table.Key] = table.Value;
             }
             return entries;
         }

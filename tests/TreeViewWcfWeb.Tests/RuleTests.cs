@@ -142,6 +142,15 @@ namespace TreeViewWcfWeb.Tests
                 context.Territories.Single(t => t.TerritoryID == "02116").TerritoryDescription = "Boston, MA";
                 submit = context.SubmitChanges();
                 Assert.Equal("The store holds no Territory with the key 02116.", submit.Error.Message);
+
+                Product chai = fresh.Products.Single(p => p.ProductID == 1);
+                Order twice = new Order();
+                fresh.Orders.Add(twice);
+                twice.Order_Details.Add(new Order_Detail { Product = chai });
+                twice.Order_Details.Add(new Order_Detail { Product = chai });
+                Assert.True(fresh.SubmitChanges().HasError);
+                DomainServiceNorthwind orders = new DomainServiceNorthwind(service.ServiceUri);
+                Assert.Equal(new[] { 10248, 10249, 10250 }, orders.Load(orders.GetOrdersQuery()).Entities.Select(o => o.OrderID));
             }
         }
 
