@@ -145,16 +145,24 @@ namespace NorthwindService
                 }
                 if (entry.Operation == EntityOperationType.Insert)
                 {
-                    // Held at once, so the next insert of the same type takes the next number.
+                    // Held at once, so the next insert of the same type takes the next number. Two
+                    // inserts may share a key until they take their parents' keys; the first is held.
                     AssignKey(entry.Entity, rows);
-                    rows.Add(entry.Entity.GetIdentity(), entry.Entity);
+                    if (!rows.ContainsKey(entry.Entity.GetIdentity()))
+                    {
+                        rows.Add(entry.Entity.GetIdentity(), entry.Entity);
+                    }
                 }
             }
             // Every insert has its key now: each entry takes its parents' keys, then is stored.
             foreach (ChangeSetEntry entry in entries.Where(entry => entry.Operation != EntityOperationType.Delete))
             {
                 Dictionary<object, Entity> rows = tables[entry.Entity.GetType()];
-                rows.Remove(StoredIdentity(entry));
+                // An update replaces its stored row; an insert takes out only the row held for it.
+                if (entry.Operation == EntityOperationType.Update || rows.TryGetValue(StoredIdentity(entry), out Entity held) && held == entry.Entity)
+                {
+                    rows.Remove(StoredIdentity(entry));
+                }
                 SetForeignKeys(entry, entries);
                 rows.Add(entry.Entity.GetIdentity(), entry.Entity);
             }

@@ -2,7 +2,9 @@
 // serves: the children end of an association.
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.Linq;
+using System.Reflection;
 
 namespace System.ServiceModel.DomainServices.Client
 {
@@ -16,6 +18,10 @@ namespace System.ServiceModel.DomainServices.Client
 
         private readonly Action<TEntity> detach;
 
+        // The child's reference of the same association. A child that it gives another parent is
+        // not this one's, though the filter matches it as it does for each new parent's key 0.
+        private readonly PropertyInfo reference;
+
         // Children added here while no container holds the parent.
         private readonly List<TEntity> added = new List<TEntity>();
 
@@ -28,11 +34,13 @@ namespace System.ServiceModel.DomainServices.Client
             filter = entityPredicate;
             attach = attachAction;
             detach = detachAction;
+            string association = parent.GetType().GetProperty(memberName).GetCustomAttribute<AssociationAttribute>().Name;
+            reference = typeof(TEntity).GetProperties().Single(member => member.GetCustomAttribute<AssociationAttribute>()?.Name == association);
         }
 
         public void Add(TEntity entity)
         {
-            if (!this.Contains(entity))
+            if (!this.Contains(entity) || reference.GetValue(entity) != parent)
             {
                 EntitySet.Join(parent, entity);
                 EntitySet.Join(entity, parent);

@@ -176,9 +176,22 @@ namespace TreeViewWcfWeb.Tests
                 Assert.Same(central, chicago.Region);
                 Assert.Equal(4, chai.CategoryID);
                 Assert.Same(seafood, chai.Category);
+                Order first = new Order();
+                Order second = new Order();
+                context.Orders.Add(first);
+                context.Orders.Add(second);
+                Order_Detail firstChai = new Order_Detail { Product = chai };
+                first.Order_Details.Add(firstChai);
+                Order_Detail secondChai = new Order_Detail { Product = chai };
+                second.Order_Details.Add(secondChai);
+                Assert.False(context.SubmitChanges().HasError);
+                Assert.Equal(new[] { 10251, 10252 }, new[] { firstChai.OrderID, secondChai.OrderID });
+                Assert.Same(second, secondChai.Order);
                 DomainServiceNorthwind fresh = service.LoadContext();
                 Assert.Equal(4, fresh.Territories.Single(t => t.TerritoryID == "60601").RegionID);
                 Assert.Equal(4, fresh.Products.Single(p => p.ProductID == 1).CategoryID);
+                fresh.Load(fresh.GetOrder_DetailsQuery());
+                Assert.Equal(2, fresh.Order_Details.Count(d => d.OrderID > 10250 && d.ProductID == 1));
             }
         }
 
