@@ -132,7 +132,7 @@ namespace System.ServiceModel.DomainServices.Client
         private void Forget(Entity entity)
         {
             entities.Remove(entity);
-            if (identityMap.TryGetValue(entity.GetIdentity(), out Entity held) && held == entity)
+            if (entity.GetIdentity() != null && identityMap.TryGetValue(entity.GetIdentity(), out Entity held) && held == entity)
             {
                 identityMap.Remove(entity.GetIdentity());
             }

@@ -115,6 +115,10 @@ namespace TreeViewWcfWeb.Tests
                 context.Order_Details.Remove(added);
                 Assert.Equal(EntityState.Detached, added.EntityState);
                 Assert.Equal(6, context.Order_Details.Count);
+                Territory unnamed = new Territory();
+                context.Territories.Add(unnamed);
+                context.Territories.Remove(unnamed);
+                Assert.Equal(EntityState.Detached, unnamed.EntityState);
             }
         }
 
