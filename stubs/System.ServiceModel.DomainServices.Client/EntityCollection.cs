@@ -40,7 +40,7 @@ namespace System.ServiceModel.DomainServices.Client
 
         public void Add(TEntity entity)
         {
-            if (!this.Contains(entity) || reference.GetValue(entity) != parent)
+            if (!this.Contains(entity))
             {
                 EntitySet.Join(parent, entity);
                 EntitySet.Join(entity, parent);
@@ -69,12 +69,13 @@ namespace System.ServiceModel.DomainServices.Client
             }
         }
 
-        // The children held by the parent's container or added here that the filter matches, each once.
+        // The children held by the parent's container or added here that the filter matches and whose
+        // reference gives this parent, each once.
         public IEnumerator<TEntity> GetEnumerator()
         {
             EntityContainer container = parent.EntitySet?.EntityContainer;
             IEnumerable<TEntity> held = container?.GetEntitySet<TEntity>() ?? Enumerable.Empty<TEntity>();
-            return held.Concat(added).Where(filter).Except(removing).ToList().GetEnumerator();
+            return held.Concat(added).Where(filter).Where(child => reference.GetValue(child) == parent).Except(removing).ToList().GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()

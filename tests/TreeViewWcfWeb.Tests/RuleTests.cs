@@ -188,6 +188,7 @@ namespace TreeViewWcfWeb.Tests
                 first.Order_Details.Add(firstChai);
                 Order_Detail secondChai = new Order_Detail { Product = chai };
                 second.Order_Details.Add(secondChai);
+                Assert.Same(secondChai, second.Order_Details.Single());
                 Assert.False(context.SubmitChanges().HasError);
                 Assert.Equal(new[] { 10251, 10252 }, new[] { firstChai.OrderID, secondChai.OrderID });
                 Assert.Same(second, secondChai.Order);
