@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TreeViewWcfWeb.Tests
 {
-    // The rules and error paths that the jobs rest on.
+    // The rules and error paths that loading, editing and submitting rest on.
     public class RuleTests
     {
         [Fact]

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace TreeViewWcfWeb.Tests
 {
-    // One test a job of the library, each against a fresh service stand-in.
-    public class JobTests
+    // One test for each use of the library, each against a fresh service stand-in.
+    public class DomainServiceNorthwindTests
     {
         [Fact]
         public void LoadingEachQueryFillsItsSetAndJoinsParentsAndChildren()
